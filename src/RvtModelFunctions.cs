@@ -40,7 +40,7 @@ namespace RenmeTro
 
             RevitLinkInstance _Link = link_instances.Where(x => x.Id == new ElementId(id)).FirstOrDefault();
             // GetLinkDocument gives null when the linked model is not loaded.
-            return _Link.GetLinkDocument();
+            return _Link?.GetLinkDocument();
         }
 
         [IsVisibleInDynamoLibrary(false)]

@@ -28,6 +28,7 @@ public class RvtModelFunctionsTests
         };
         Assert.Same(linked, GetLinkDocumentById(2));
         Assert.Null(GetLinkDocumentById(1));
+        Assert.Null(GetLinkDocumentById(3));
     }
 
     [Fact]
