@@ -26,8 +26,7 @@ namespace RenmeTro
 
             // The match is exact and case-sensitive; the first hit wins, and null is returned when
             // no workset has that name.
-            Workset _WS1 = worksets.Where(x => x.Name == WorksetName).FirstOrDefault();
-            return _WS1;
+            return worksets.Where(x => x.Name == WorksetName).FirstOrDefault();
 
         }
         [IsVisibleInDynamoLibrary(false)]
