@@ -37,8 +37,9 @@ namespace RenmeTro
             .OfClass(typeof(RevitLinkInstance)).Cast<RevitLinkInstance>().ToList();
 
             RevitLinkInstance _Link = link_instances.Where(x => x.Id == new ElementId(id)).FirstOrDefault();
+            if (_Link == null) return null;
             // GetLinkDocument gives null when the linked model is not loaded.
-            return _Link?.GetLinkDocument();
+            return _Link.GetLinkDocument();
         }
 
         [IsVisibleInDynamoLibrary(false)]
