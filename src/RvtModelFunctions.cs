@@ -52,8 +52,7 @@ namespace RenmeTro
             .OfClass(typeof(Zone)).Cast<Zone>().ToList();
 
             // Returns null when the id is not a zone in the current document.
-            Zone _Zone = Zones.Where(x => x.Id == new ElementId(id)).FirstOrDefault();
-            return _Zone;
+            return Zones.Where(x => x.Id == new ElementId(id)).FirstOrDefault();
         }
 
 
